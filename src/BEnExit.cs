@@ -19,16 +19,16 @@ public class BEnExit : MonoBehaviour {
     /// <summary>
     /// True shows the walking joystick and hides driving controls; false does the reverse.
     /// </summary>
-    void SeeButtons(bool boool)
+    void SeeButtons(bool walking)
     {
-        bTurnL.SetActive(!boool);
-        bTurnR.SetActive(!boool);
-        conJoy.SetActive(boool);
-        bRide.SetActive(!boool);
-        bStop.SetActive(!boool);
-        bUnride.SetActive(!boool);
-        sSpeed.SetActive(!boool);
-        sMotor.SetActive(!boool);
+        bTurnL.SetActive(!walking);
+        bTurnR.SetActive(!walking);
+        conJoy.SetActive(walking);
+        bRide.SetActive(!walking);
+        bStop.SetActive(!walking);
+        bUnride.SetActive(!walking);
+        sSpeed.SetActive(!walking);
+        sMotor.SetActive(!walking);
     }
 
 
