@@ -19,10 +19,10 @@ public class AdvAndExit : MonoBehaviour {
     void Awake()
     {
     }
-        
+
     void Start () {
         AdCernel.ShowBanner(AdType.Banner);
         StartCoroutine(AdverTimer());
-	}
+    }
 
 }

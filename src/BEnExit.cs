@@ -32,7 +32,7 @@ public class BEnExit : MonoBehaviour {
     }
 
 
-	public void ExecuteRelocation ()
+    public void ExecuteRelocation ()
     {
         if (thatAuto == null)
         {
@@ -48,11 +48,10 @@ public class BEnExit : MonoBehaviour {
                 {
                     thatAuto.player = plGameObj;
                     SeeButtons (false);
-                        thatAuto.GetIntoCar();
-                 }
-                
+                    thatAuto.GetIntoCar();
                 }
             }
+        }
         else
         {
             AdCernel.ShowInterstitial();
